@@ -1,0 +1,60 @@
+namespace VelraTro.Labor.Logs.ObjectModel.Request
+{
+    using VelraTro.Model;
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// 新增安全帽 SOS 日志请求
+    /// </summary>
+    public class AddHardHatSOSLogsRequest : IRequest
+    {
+        /// <summary>
+        /// 安全帽 Id
+        /// </summary>
+        [DisplayName("安全帽 Id")]
+        public long HardHatId { get; set; }
+
+        /// <summary>
+        /// 安全帽序号/节点
+        /// </summary>
+        [DisplayName("安全帽序号/节点")]
+        public string Sn { get; set; }
+
+        /// <summary>
+        /// 经度(GCJ-02火星坐标系)
+        /// </summary>
+        [DisplayName("经度(GCJ-02火星坐标系)")]
+        public decimal Longitude { get; set; }
+
+        /// <summary>
+        /// 纬度(GCJ-02火星坐标系)
+        /// </summary>
+        [DisplayName("纬度(GCJ-02火星坐标系)")]
+        public decimal Latitude { get; set; }
+
+        /// <summary>
+        /// 采集日期
+        /// </summary>
+        [DisplayName("采集日期")]
+        public DateTime Date { get; set; }
+
+        /// <summary>
+        /// 采集时间
+        /// </summary>
+        [DisplayName("采集时间")]
+        public DateTime Time { get; set; }
+
+        /// <summary>
+        /// 企业 Id
+        /// </summary>
+        [DisplayName("企业 Id")]
+        public long OwnerId { get; set; }
+
+        /// <summary>
+        /// 项目 Id
+        /// </summary>
+        [DisplayName("项目 Id")]
+        public long ProjectId { get; set; }
+    }
+}

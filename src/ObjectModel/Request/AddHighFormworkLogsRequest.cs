@@ -1,0 +1,78 @@
+namespace VelraTro.Labor.Logs.ObjectModel.Request
+{
+    using VelraTro.Model;
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// 添加高支模日志请求
+    /// </summary>
+    public class AddHighFormworkLogsRequest : IRequest
+    {
+        /// <summary>
+        /// 高支模 Id
+        /// </summary>
+        [DisplayName("高支模 Id")]
+        public long HighFormworkId { get; set; }
+
+        /// <summary>
+        /// 高支模类型名称
+        /// </summary>
+        [DisplayName("高支模类型名称")]
+        public string TypeName { get; set; }
+
+        /// <summary>
+        /// 预警值
+        /// </summary>
+        [DisplayName("预警值")]
+        public decimal WarnValue { get; set; }
+
+        /// <summary>
+        /// 报警值
+        /// </summary>
+        [DisplayName("报警值")]
+        public decimal AlarmValue { get; set; }
+
+        /// <summary>
+        /// 实际值
+        /// </summary>
+        [DisplayName("实际值")]
+        public decimal Value { get; set; }
+
+        /// <summary>
+        /// 电量值百分比值
+        /// </summary>
+        [DisplayName("电量值百分比值")]
+        public decimal Voltage { get; set; }
+
+        /// <summary>
+        /// 采集日期
+        /// </summary>
+        [DisplayName("采集日期")]
+        public DateTime Date { get; set; }
+
+        /// <summary>
+        /// 采集时间
+        /// </summary>
+        [DisplayName("采集时间")]
+        public DateTime Time { get; set; }
+
+        /// <summary>
+        /// 采集通道（或：设备名称/序号）
+        /// </summary>
+        [DisplayName("采集通道（或：设备名称/序号）")]
+        public string Channel { get; set; }
+
+        /// <summary>
+        /// 企业 Id
+        /// </summary>
+        [DisplayName("企业 Id")]
+        public long OwnerId { get; set; }
+
+        /// <summary>
+        /// 项目 Id
+        /// </summary>
+        [DisplayName("项目 Id")]
+        public long ProjectId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelraTro.Model
+{
+    /// <summary>
+    /// 请求
+    /// </summary>
+    public interface IRequest
+    {
+    }
+}

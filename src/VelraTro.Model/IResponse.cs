@@ -1,0 +1,9 @@
+namespace VelraTro.Model
+{
+    /// <summary>
+    /// 响应
+    /// </summary>
+    public interface IResponse
+    {
+    }
+}

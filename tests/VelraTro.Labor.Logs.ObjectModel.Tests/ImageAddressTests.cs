@@ -15,6 +15,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Tests
             Assert.Equal("http://images.localhost/attend/1.jpg", new SimpleAttendLogResponse { DataPath = "attend/1.jpg" }.DataPath);
             Assert.Equal("http://images.localhost/vehicle/h.jpg", new VehicleLogItemResponse { VehicleHead = "/vehicle/h.jpg" }.VehicleHead);
             Assert.Equal("https://cdn.localhost/b.jpg", new VehicleLogItemResponse { VehicleBody = "https://cdn.localhost/b.jpg" }.VehicleBody);
+            Assert.Equal("http://cdn.localhost/h.jpg", new VehicleLogItemResponse { VehicleHead = "http://cdn.localhost/h.jpg" }.VehicleHead);
             Assert.Null(new SimpleAttendLogResponse().DataPath);
             Assert.Equal("", new VehicleLogItemResponse { VehicleBody = "" }.VehicleBody);
         }

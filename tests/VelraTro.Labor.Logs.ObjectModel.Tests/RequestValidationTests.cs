@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using VelraTro.Labor.Logs.ObjectModel.Request;
 using VelraTro.Labor.Logs.ObjectModel.Request.AttendLog;
 using Xunit;
@@ -23,12 +24,17 @@ namespace VelraTro.Labor.Logs.ObjectModel.Tests
             Assert.Equal(member + message, result.ErrorMessage);
         }
 
+        private static IEnumerable<string> FailedMembers(object request) => Validate(request).Select(r => Assert.Single(r.MemberNames)).OrderBy(m => m);
+
         [Fact]
         public void MissingRequiredFieldFailsOnThatMember()
         {
             AssertFailsOn(new AddAttendRequest { ProjectId = 1, CardType = 1, AttendTime = DateTime.Now }, "IDNum", "不能为空");
             AssertFailsOn(new GetLatestImageRequest(), "Sn", "为必须项");
             AssertFailsOn(new BatchPersonCountRequest(), "ChannelList", "不能为空");
+
+            Assert.Equal(new[] { "AttendTime", "CardType", "ProjectId" }, FailedMembers(new AddAttendRequest { IDNum = "110101199001011234" }));
+            Assert.Equal(new[] { "CardType", "ProjectId" }, FailedMembers(new SetEmployeeRequest { IDNum = "110101199001011234" }));
         }
 
         [Fact]

@@ -9,11 +9,11 @@ namespace VelraTro.Labor.Logs.ObjectModel.Request
     {
         [DisplayName("项目 ID")]
         [Required(ErrorMessage = "{0}不能为空")]
-        public virtual long ProjectId { get; set; }
+        public virtual long? ProjectId { get; set; }
 
         [DisplayName("证件类型")]
         [Required(ErrorMessage = "{0}不能为空")]
-        public virtual sbyte CardType { get; set; }
+        public virtual sbyte? CardType { get; set; }
 
         [DisplayName("证件号码")]
         [Required(ErrorMessage = "{0}不能为空")]
@@ -21,7 +21,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Request
 
         [DisplayName("考勤时间")]
         [Required(ErrorMessage = "{0}不能为空")]
-        public virtual DateTime AttendTime { get; set; }
+        public virtual DateTime? AttendTime { get; set; }
 
         [DisplayName("考勤方式")]
         public virtual int AttendType { get; set; }

@@ -15,7 +15,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Request
 
         [DisplayName("证件类型")]
         [Required(ErrorMessage = "{0}不能为空")]
-        public virtual sbyte CardType { get; set; }
+        public virtual sbyte? CardType { get; set; }
 
         [DisplayName("证件号码")]
         [Required(ErrorMessage = "{0}不能为空")]
@@ -53,7 +53,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Request
 
         [DisplayName("项目 ID")]
         [Required(ErrorMessage = "{0}不能为空")]
-        public virtual long ProjectId { get; set; }
+        public virtual long? ProjectId { get; set; }
 
         [DisplayName("人员身份类型（1：管理人员；2：施工人员）")]
         public virtual sbyte IdentityType { get; set; }

@@ -14,7 +14,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Response.AttendLog
             { 2, "施工人员" }
         };
 
-        private static readonly Dictionary<sbyte, string> _cardTypeTypeMap = new Dictionary<sbyte, string>()
+        private static readonly Dictionary<sbyte, string> _cardTypeMap = new Dictionary<sbyte, string>()
         {
             { 1, "身份证" },
             { 3, "护照" }
@@ -53,7 +53,7 @@ namespace VelraTro.Labor.Logs.ObjectModel.Response.AttendLog
         public string Name { get; set; }
 
         public sbyte CardType { get; set; }
-        public string CardTypeStr => _cardTypeTypeMap.TryGetValue(CardType, out var str) ? str : string.Empty;
+        public string CardTypeStr => _cardTypeMap.TryGetValue(CardType, out var str) ? str : string.Empty;
 
         public string IDNum { get; set; }
 
